@@ -1,0 +1,86 @@
+using Telvenor.Model.General;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace Alpha.Platform.Model.ViewModel
+{
+    /// <summary>
+    /// Binds this record to the view of the same name. The fields mirror the other order master
+    /// views, so a column change must be made in each class.
+    /// </summary>
+    [Table("VwElusPlatformIslemMasterTakasTarafindanIptal")]
+    public class VwElusPlatformIslemMasterTakasTarafindanIptal : ModelBase
+    {
+        /// <summary>
+        /// Nullable creation date, while KayitTarihi is always present.
+        /// </summary>
+        public DateTime? OlusturmaTarih { get; set; }
+        public int IslemTipi { get; set; }
+        public long? DepoId { get; set; }
+        public string? DepoAdi { get; set; }
+        public string? ISIN { get; set; }
+        public string? UrunKodu { get; set; }
+        public string? IptalAciklama { get; set; }
+        public string? PlatformAciklama { get; set; }
+        public string? KimlikNo { get; set; }
+        public string? AdSoyad { get; set; }
+        public string? BankaHesapNo { get; set; }
+        public string? BankaKodu { get; set; }
+        /// <summary>
+        /// Price and quantity are non-nullable doubles, with floating-point rounding on fractional
+        /// values.
+        /// </summary>
+        public double Fiyat { get; set; }
+        public double Miktar { get; set; }
+        public double MaxMiktar { get; set; }
+        public string? FiyatIslemResponse { get; set; }
+        public string? FiyatIslemCksResponse { get; set; }
+        public long? TransactionId { get; set; }
+        public string? AnalizSeriNo { get; set; }
+        public string? AnalizSiraNo { get; set; }
+        public string? TransactionRequestReference { get; set; }
+        public DateTime KayitTarihi { get; set; }
+        public string? EmtiaKodu { get; set; }
+        public long? DurumId { get; set; }
+        public string? DurumAciklama { get; set; }
+        public bool ParcalananAnaEmirMi { get; set; }
+        public long DepoSubeId { get; set; }
+        public string? DepoSubeAdi { get; set; }
+        public string? PlatformAdi { get; set; }
+        public long PlatformId { get; set; }
+        public long StockId { get; set; }
+        public string? KategoryPath { get; set; }
+        public string? ProductPath { get; set; }
+        /// <summary>
+        /// Tutar is read as stored, not derived from Fiyat and Miktar in this class.
+        /// </summary>
+        public double Tutar { get; set; }
+        public string? StokKodu { get; set; }
+        public DateTime? TakasTarihi { get; set; }
+        public long? AnaIslemId { get; set; }
+        public bool ParcalanarakOlusturulanEmirMi { get; set; }
+        public bool ParcaliEmirMi { get; set; }
+        public bool GelenAlimEmirleriEkraniShow { get; set; }
+        public bool DurumDegistirButtonShow { get; set; }
+        public double OnaylananMiktar { get; set; }
+        public string? LisansNo { get; set; }
+        public string? DepoSubeNo { get; set; }
+        public DateTime? IslemTarihi { get; set; }
+        public DateTime? EmirIlkGelisTarihi { get; set; }
+        public string? DetayAciklama { get; set; }
+        public long? RandevuId { get; set; }
+        public string? DurumAciklama2 { get; set; }
+        /// <summary>
+        /// Nullable int rather than bool. Callers must handle null separately from zero.
+        /// </summary>
+        public int? GelenAlimEmirleriEkraniShowWithMasterParcali { get; set; }
+
+
+        /// <summary>
+        /// The Upak columns are optional and may be null together or singly.
+        /// </summary>
+        public string? UpakKodu { get; set; }
+        public string? UpakHesapNo { get; set; }
+        public long? UpakOrderId { get; set; }
+
+    }
+}
