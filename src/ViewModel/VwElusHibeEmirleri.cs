@@ -1,6 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations.Schema; 
-using Telvenor.Model.General;
+using Alpata.Model.General;
 namespace Alpha.Platform.Model.ViewModel
 {
 	/// <summary>

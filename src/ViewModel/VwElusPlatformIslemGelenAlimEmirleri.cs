@@ -1,4 +1,4 @@
-using Telvenor.Model.General;
+using Alpata.Model.General;
 using System;
 using System.ComponentModel.DataAnnotations.Schema;
 
