@@ -4,7 +4,7 @@ namespace Alpata.Model.General
     /// <summary>
     /// Describes an index on the marked column; it only carries its values.
     /// </summary>
-    [AttributeUsage(AttributeTargets.Property, AllowMultiple = true)]
+    [AttributeUsage(AttributeTargets.Property)]
     public class IndexKeyAttribute : Attribute
     {
         public string? IndexName { get; set; }
