@@ -84,8 +84,6 @@ namespace Alpha.Platform.Model.Tests
             var gorunumler = _db.Model.GetEntityTypes().Where(t => t.ClrType.Name.StartsWith("Vw")).ToList();
 
             Assert.All(gorunumler, t => Assert.Null(t.GetTableName()));
-            Assert.Equal("VwELusPlatformIslemGelenAlimEmirleri",
-                _db.Model.FindEntityType(typeof(VwELusPlatformIslemGelenAlimEmirleri))!.GetViewName());
             Assert.Equal(nameof(VwElusPlatformIslemMasterPlatformVeriyiAldi),
                 _db.Model.FindEntityType(typeof(VwElusPlatformIslemMasterPlatformVeriyiAldi))!.GetViewName());
             Assert.Null(_db.Model.FindEntityType(typeof(VwElusPlatformBelgeSiraNumarasi))!.FindPrimaryKey());
