@@ -1,6 +1,7 @@
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Data.Common;
 using System.Reflection;
+using Alpata.Model.General;
 using Alpha.Platform.Model.Entities;
 using Microsoft.EntityFrameworkCore;
 
@@ -9,6 +10,7 @@ namespace Alpha.Platform.Model.Example
     /// <summary>
     /// The caller's context: every class of Alpha.Platform.Model.Entities is a table, every Vw*
     /// class of Alpha.Platform.Model.ViewModel a view of its [Table] name, else its class name.
+    /// Each [IndexKey] column gets an index, unique where IsUnique is set.
     /// </summary>
     public class PlatformDbContext : DbContext
     {
@@ -30,7 +32,15 @@ namespace Alpha.Platform.Model.Example
             {
                 if (tip.Namespace == "Alpha.Platform.Model.Entities")
                 {
-                    modelBuilder.Entity(tip);
+                    var tablo = modelBuilder.Entity(tip);
+                    foreach (var alan in tip.GetProperties())
+                    {
+                        var anahtar = alan.GetCustomAttribute<IndexKeyAttribute>();
+                        if (anahtar != null)
+                        {
+                            tablo.HasIndex(alan.Name).IsUnique(anahtar.IsUnique);
+                        }
+                    }
                 }
                 else if (tip.Namespace == "Alpha.Platform.Model.ViewModel" && tip.Name.StartsWith("Vw"))
                 {

@@ -30,10 +30,10 @@ namespace Alpha.Platform.Model.Entities
         public string SmsKodu { get; set; }
 
         /// <summary>
-        /// The same unique index as on the master, so logging one warehouse movement twice in a
-        /// business would collide.
+        /// The same index as on the master, but not unique: one warehouse movement is logged again
+        /// on each later change.
         /// </summary>
-        [IndexKey(IndexName = "DepoHareketId", Order = 0, IsUnique = true, IsletmeKontrol = true)]
+        [IndexKey(IndexName = "DepoHareketId", Order = 0, IsUnique = false, IsletmeKontrol = true)]
         public long? DepoHareketId { get; set; }
        
         public double OnaylananMiktar { get; set; }

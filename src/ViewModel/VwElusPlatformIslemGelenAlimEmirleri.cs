@@ -5,8 +5,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 namespace Alpha.Platform.Model.ViewModel
 {
         /// <summary>
-        /// Incoming purchase orders list. Fiyat and Tutar are float, so they hold less precision
-        /// than the double amounts in the single-order view.
+        /// Incoming purchase orders list. Fiyat and Tutar are double, as in the single-order view.
         /// </summary>
         [Table("VwELusPlatformIslemGelenAlimEmirleri")]
     public class VwELusPlatformIslemGelenAlimEmirleri : ModelBase
@@ -31,7 +30,7 @@ namespace Alpha.Platform.Model.ViewModel
 
         public string BankaKodu { get; set; }
 
-        public float Fiyat { get; set; }
+        public double Fiyat { get; set; }
 
         public decimal Miktar { get; set; }
 
@@ -66,7 +65,7 @@ namespace Alpha.Platform.Model.ViewModel
 
         public DateTime? EmirIlkGelisTarihi { get; set; }
 
-        public float? Tutar { get; set; }
+        public double? Tutar { get; set; }
 
         public string DurumAciklama2 { get; set; }
 

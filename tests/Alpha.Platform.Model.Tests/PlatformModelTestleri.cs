@@ -52,6 +52,19 @@ namespace Alpha.Platform.Model.Tests
         }
 
         [Fact]
+        public void DepoHareketId_MasterdaTekildir_LogdaTekrarlanabilir()
+        {
+            _db.AddRange(
+                new TblElusPlatformIslemMasterLog { PlatformIslemMasterId = 1, DepoHareketId = 42, LogaYazmaNedeni = "ilk" },
+                new TblElusPlatformIslemMasterLog { PlatformIslemMasterId = 1, DepoHareketId = 42, LogaYazmaNedeni = "durum" });
+            _db.SaveChanges();
+            Assert.Equal(2, _db.Set<TblElusPlatformIslemMasterLog>().Count(l => l.DepoHareketId == 42));
+
+            _db.AddRange(new TblElusPlatformIslemMaster { DepoHareketId = 42 }, new TblElusPlatformIslemMaster { DepoHareketId = 42 });
+            Assert.Throws<DbUpdateException>(() => _db.SaveChanges());
+        }
+
+        [Fact]
         public void Gorunumler_TablolaraYazilanSatirlariOkur()
         {
             var durum = new TblElusPlatformIslemDurumTip { Durum = "ONAY", DurumAciklama = "Onay bekliyor" };
@@ -67,6 +80,23 @@ namespace Alpha.Platform.Model.Tests
             var adim = _db.Set<VwPlatformIslemDurumDetay>().Single();
             Assert.Equal((9L, "Onay bekliyor", "adim"), (adim.PlatformIslemMasterId, adim.DurumAciklama, adim.Aciklama));
             Assert.Null(adim.Tarih);
+        }
+
+        [Fact]
+        public void GelenAlimEmirleri_FiyatVeTutarKurusuylaOkunur()
+        {
+            var sutunlar = _db.Model.FindEntityType(typeof(VwELusPlatformIslemGelenAlimEmirleri))!.GetProperties()
+                .Select(p => (p.Name switch
+                {
+                    "Fiyat" => "1234567.89",
+                    "Tutar" => "98765432.1",
+                    _ => p.Name.Contains("Tarih") ? "'2026-12-13'" : "0",
+                }) + " AS " + p.Name);
+            _db.Database.ExecuteSqlRaw("CREATE VIEW VwELusPlatformIslemGelenAlimEmirleri AS SELECT " + string.Join(", ", sutunlar));
+
+            var emir = _db.Set<VwELusPlatformIslemGelenAlimEmirleri>().Single();
+            Assert.Equal(1234567.89, emir.Fiyat);
+            Assert.Equal(98765432.1, emir.Tutar ?? 0);
         }
 
         [Fact]
