@@ -53,7 +53,7 @@ namespace Alpha.Platform.Model.ViewModel
         /// leave small residues.
         /// </summary>
         [NotMapped]
-        public double Tutar { get { return Miktar * (double)Fiyat; } }
+        public double Tutar { get { return Miktar * Fiyat; } }
         public string? StokKodu { get; set; }
         public DateTime? TakasTarihi { get; set; }
         public long? AnaIslemId { get; set; }

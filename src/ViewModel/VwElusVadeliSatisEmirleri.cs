@@ -77,9 +77,9 @@ namespace Alpha.Platform.Model.ViewModel
         public double DepoKiraUcreti { get; set; }
         public double TescilUcreti { get; set; }
         [NotMapped]
-        public double ToplamTutar { get { return (this.Amount * this.Price); } }
+        public double ToplamTutar { get { return Amount * Price; } }
         [NotMapped]
-        public double MasraflarToplami { get { return (this.DepoKiraUcreti + this.TescilUcreti); } }
+        public double MasraflarToplami { get { return DepoKiraUcreti + TescilUcreti; } }
         public string DurumAciklama { get; set; }
 
         public string SubeAdi { get; set; }
