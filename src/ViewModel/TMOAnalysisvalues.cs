@@ -30,6 +30,6 @@ namespace Alpha.Platform.Model.ViewModel
         /// Each entry pairs an analysis name with its value. The list is null until it is assigned,
         /// so callers must check it before iterating.
         /// </summary>
-        public List<Model.ViewModel.AnalizDeger> degerler { get; set; }
+        public List<AnalizDeger> degerler { get; set; }
     }
 }
