@@ -14,12 +14,12 @@ namespace System.Runtime.CompilerServices
 		/// <summary>
 		/// Single-flag form applies one nullability state to the whole type.
 		/// </summary>
-		public NullableAttribute(byte a) => NullableFlags = new byte[] { a };
+		public NullableAttribute(byte flag) => NullableFlags = new byte[] { flag };
 
 		/// <summary>
 		/// The array form gives one flag per nested type position, in order.
 		/// </summary>
-		public NullableAttribute(byte[] a) => NullableFlags = a;
+		public NullableAttribute(byte[] flags) => NullableFlags = flags;
 	}
 }
 
@@ -33,7 +33,7 @@ namespace System.Runtime.CompilerServices
 	{
 		public readonly byte Flag;
 
-		public NullableContextAttribute(byte a) => Flag = a;
+		public NullableContextAttribute(byte flag) => Flag = flag;
 	}
 }
 
@@ -47,6 +47,6 @@ namespace System.Runtime.CompilerServices
 	{
 		public readonly int Version;
 
-		public RefSafetyRulesAttribute(int a) => Version = a;
+		public RefSafetyRulesAttribute(int version) => Version = version;
 	}
 }
