@@ -43,7 +43,7 @@ namespace Alpha.Platform.Model.Tests
             _db.ChangeTracker.Clear();
 
             var okunan = _db.Set<TblElusPlatformIslemMaster>().Single();
-            Assert.Equal(5, okunan.IslemTipi);
+            Assert.Equal((int)IslemTipi.VadeliSatis, okunan.IslemTipi);
             Assert.Equal(("TR1", 10d, 3.5), (okunan.ISIN, okunan.Miktar, okunan.Fiyat));
             Assert.Null(okunan.UrunServisKodu);
             Assert.Equal(0, okunan.DepoId);
